@@ -158,17 +158,19 @@ namespace WFA_Calculator001
                     }
                     intDP++;
                 }
-                if (intDP < strDisp.Length)
+                // メイン面と同様，負数は '-' の後に 0 を補う
+                int intAdj = (lngCalMem < 0 && intDP >= strDisp.Length - 1) ? 1 : 0;
+                if (intDP < strDisp.Length - intAdj)
                 {
                     strDisp = strDisp.Insert(strDisp.Length - intDP, ".");
                 }
                 else
                 {
-                    for (int i = intDP-(strDisp.Length - 1); i > 0; i--)
+                    for (int i = intDP-(strDisp.Length - 1) + intAdj; i > 0; i--)
                     {
-                        strDisp = strDisp.Insert(0, "0");
+                        strDisp = strDisp.Insert(intAdj, "0");
                     }
-                    strDisp = strDisp.Insert(1, ".");
+                    strDisp = strDisp.Insert(1 + intAdj, ".");
                 }
             }
             return strDisp;
@@ -294,10 +296,11 @@ namespace WFA_Calculator001
             {
                 InitializeProc();
             }
-            // Leading zeros before any decimal point are ignored, so the entry never grows digits
-            // that change nothing.
+            // Leading zeros before any decimal point add no digits, but a 0 still counts as an
+            // entry, so 5 × 0 = gives 0.
             if (num == 0 && lngCalSub == 0 && !bolDotFlg)
             {
+                bolIptFlg = true;
                 return;
             }
             // Entry is refused once the integer digits, or the scale digits, reach the significant
@@ -319,16 +322,15 @@ namespace WFA_Calculator001
         // Dotpush
         public void CalPushDot()
         {
-            // Unlike the other keys, this one resets after a finished result before it checks the
-            // error state. After an ERROR following equals, this path clears the error.
-            if (bytCalMode == 10)
-            {
-                InitializeProc();
-            }
+            // Like the other keys, the error state is checked first, so only AC clears an ERROR.
             if (bytErrInfo != 0)
                         {
                             return;
                         }
+            if (bytCalMode == 10)
+            {
+                InitializeProc();
+            }
             if (DisplayDigitProc(lngCalSub, lngDPSub) >= bytSFNum)
             {
                 return;
@@ -473,10 +475,9 @@ namespace WFA_Calculator001
                     }
                     break;
             }
-            // Trailing zeros are stripped while the scale is above 10. For example, 1500/1000
-            // becomes 15/10. The scale never drops below 10 here, and a one-digit value is left
-            // alone.
-            while ((lngCalMain / 10 != 0) && (lngCalMain % 10 == 0) && (lngDPMain > 10))
+            // Trailing zeros are stripped while the scale is above 1. For example, 1500/1000
+            // becomes 15/10 and 30/10 becomes 3. A one-digit value is left alone.
+            while ((lngCalMain / 10 != 0) && (lngCalMain % 10 == 0) && (lngDPMain > 1))
             {
                 lngCalMain /= 10;
                 lngDPMain /= 10;
@@ -505,11 +506,11 @@ namespace WFA_Calculator001
                 {
                     // The 5 is added only on the pass that removes the last excess digit, so it
                     // rounds at the first dropped digit. With 8 digits and bytSFNum 7,
-                    // 12345675/10^7 becomes (12345675+5)/10 = 1234568 over 10^6. Adding 5 to a
-                    // negative value moves it toward zero rather than away from it.
+                    // 12345675/10^7 becomes (12345675+5)/10 = 1234568 over 10^6. A negative value
+                    // takes -5, so it rounds away from zero like its positive.
                     if (intInt - 1 <= bytSFNum)
                     {
-                        lngMain += 5;
+                        lngMain += (lngMain < 0) ? -5 : 5;
                     }
                     lngSub /= 10;
                 }

@@ -76,4 +76,19 @@ public class Form1Tests : IDisposable
     {
         Assert.Equal("0.6666667", Push("2 Div 3 Eq"));
     }
+
+    //エンジンの誤り：0 のみの入力，末尾の .0，負数の四捨五入，ERROR 後の "."，負の小数のメモリー表示
+    [Theory]
+    [InlineData("5 Mul 0 Eq", "Main", "0")]
+    [InlineData("5 Div 0 Eq", "Main", "ERROR")]
+    [InlineData("0 Dot 5 Add 0 Dot 5 Eq", "Main", "1")]
+    [InlineData("1 Dot 5 Mul 2 Eq", "Main", "3")]
+    [InlineData("2 Sign Div 3 Eq", "Main", "-0.6666667")]
+    [InlineData("9 9 9 9 9 9 9 9 Add 1 Eq Dot", "Main", "ERROR")]
+    [InlineData("0 Dot 5 Sign Mget", "Mem", "-0.5")]
+    [InlineData("0 Dot 0 5 Sign Mget", "Mem", "-0.05")]
+    public void EngineSlips(string strKeys, string strDisp, string strExpected)
+    {
+        Assert.Equal(strExpected, Push(strKeys, strDisp));
+    }
 }
