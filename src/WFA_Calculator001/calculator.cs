@@ -254,6 +254,7 @@ namespace WFA_Calculator001
             }
             lngCalSub = lngCalMem;
             lngDPSub = lngDPMem;
+            bolDotFlg = (lngDPSub > 1); //小数なら続く数字は小数部へ
             bolIptFlg = true;
         }
         //  Ｍクリア
@@ -309,7 +310,8 @@ namespace WFA_Calculator001
             {
                 return;
             }
-            lngCalSub = lngCalSub * 10 + num;
+            // A negative entry takes the digit with its sign, so 5 +/- 3 gives -53.
+            lngCalSub = lngCalSub * 10 + ((lngCalSub < 0) ? -num : num);
             if (bolDotFlg)
             {
                 // Each digit typed after the point multiplies the scale by ten, so digits and
@@ -455,15 +457,16 @@ namespace WFA_Calculator001
                     lngDPSub = 1;
                     lngCalMain = lngCalAppDig = lngMain / lngSub;
                     intInt = 0;
-                    // intInt counts the digits of the integer quotient plus one, so a zero
-                    // quotient counts as 1.
+                    // intInt counts the digits of the integer quotient, a zero quotient counting as
+                    // 1 like its shown "0". The loop below then adds decimals up to one digit past
+                    // bytSFNum, and the rounding takes that digit, so 20 ÷ 3 gives 6.6666667.
                     while (true)
                     {
                         intInt++;
-                        if (lngCalAppDig == 0) break;
                         lngCalAppDig /= 10;
+                        if (lngCalAppDig == 0) break;
                     }
-                    //余りをとって 有効桁数まで整数部に付加しながら除算
+                    //余りをとって 有効桁数＋１桁（四捨五入用）まで整数部に付加しながら除算
                     for (; intInt <= bytSFNum;)
                     {
                         lngMain %= lngSub;//余り算出

@@ -53,6 +53,7 @@ public class Form1Tests : IDisposable
     public void SignChanges()
     {
         Assert.Equal("-5", Push("5 Sign"));
+        Assert.Equal("-53", Push("3"));
     }
 
     [Fact]
@@ -60,6 +61,7 @@ public class Form1Tests : IDisposable
     {
         Assert.Equal("12", Push("1 2 Mget", "Mem"));
         Assert.Equal("12", Push("AC Mset"));
+        Assert.Equal("1.53", Push("AC 1 Dot 5 Mget AC Mset 3"));
         Assert.Equal("0", Push("Mclear", "Mem"));
     }
 
@@ -75,6 +77,7 @@ public class Form1Tests : IDisposable
     public void RoundsToEightSignificantDigits()
     {
         Assert.Equal("0.6666667", Push("2 Div 3 Eq"));
+        Assert.Equal("6.6666667", Push("2 0 Div 3 Eq"));
     }
 
     //エンジンの誤り：0 のみの入力，末尾の .0，負数の四捨五入，ERROR 後の "."，負の小数のメモリー表示
