@@ -30,7 +30,7 @@ namespace WFA_Calculator001
         private bool bolIptFlg;  //キー打鍵状況Flag
         private byte bytErrInfo; //エラー状況
         private byte bytCalMode; //計算方法状況 0=無し,1=+,2=-,3=*,4=/,10=減算終了
-        private int bytSFNum;   //本件では有効桁数
+        private int intSFNum;   //本件では有効桁数
         //**************************
         //
         //  Constructor
@@ -38,7 +38,7 @@ namespace WFA_Calculator001
         //**************************
         public calculator(int sfn)
         {
-            bytSFNum = sfn;   //有効桁数
+            intSFNum = sfn;   //有効桁数
             lngCalMem = 0;
             // The scale for every register starts at 1, meaning no decimals. A scale of 0 would
             // make the division and the display loops invalid.
@@ -106,7 +106,7 @@ namespace WFA_Calculator001
             // decimals. A scale of 1000 gives 3, so 1234 shows as "1.234".
             if (bolDotFlg || lngDP > 1)
             {
-                int bytDP = 0;
+                int intDP = 0;
                 while (true)
                 {
                     lngDP /= 10;
@@ -114,28 +114,28 @@ namespace WFA_Calculator001
                     {
                         break;
                     }
-                    bytDP++;
+                    intDP++;
                 }
-                int bytAdj = 0;
-                // For a negative value, the '-' takes one character. bytAdj shifts the insertion
+                int intAdj = 0;
+                // For a negative value, the '-' takes one character. intAdj shifts the insertion
                 // points so zeros go after the sign, giving "-0.05" and not "0-.05".
-                if (lngInt < 0 && bytDP >= strDisp.Length - 1)
+                if (lngInt < 0 && intDP >= strDisp.Length - 1)
                 {
-                    bytAdj = 1;
+                    intAdj = 1;
                 }
-                if (bytDP < strDisp.Length - bytAdj )
+                if (intDP < strDisp.Length - intAdj )
                 {
-                    strDisp = strDisp.Insert(strDisp.Length - bytDP + bytAdj, ".");
+                    strDisp = strDisp.Insert(strDisp.Length - intDP + intAdj, ".");
                 }
                 else
                 {
                     // Leading zeros are padded until exactly one digit stands before the point.
                     // For example, 5 with scale 100 becomes "005", and then "0.05".
-                    for (int i = bytDP-(strDisp.Length - 1) + bytAdj; i > 0; i--)
+                    for (int i = intDP-(strDisp.Length - 1) + intAdj; i > 0; i--)
                     {
-                        strDisp = strDisp.Insert(bytAdj, "0");
+                        strDisp = strDisp.Insert(intAdj, "0");
                     }
-                    strDisp = strDisp.Insert(1 + bytAdj, ".");
+                    strDisp = strDisp.Insert(1 + intAdj, ".");
                 }
             }
             return strDisp;
@@ -305,8 +305,8 @@ namespace WFA_Calculator001
                 return;
             }
             // Entry is refused once the integer digits, or the scale digits, reach the significant
-            // digit limit. This keeps the typed number within bytSFNum.
-            if (DisplayDigitProc(lngCalSub, lngDPSub) >= bytSFNum)
+            // digit limit. This keeps the typed number within intSFNum.
+            if (DisplayDigitProc(lngCalSub, lngDPSub) >= intSFNum)
             {
                 return;
             }
@@ -333,7 +333,7 @@ namespace WFA_Calculator001
             {
                 InitializeProc();
             }
-            if (DisplayDigitProc(lngCalSub, lngDPSub) >= bytSFNum)
+            if (DisplayDigitProc(lngCalSub, lngDPSub) >= intSFNum)
             {
                 return;
             }
@@ -459,7 +459,7 @@ namespace WFA_Calculator001
                     intInt = 0;
                     // intInt counts the digits of the integer quotient, a zero quotient counting as
                     // 1 like its shown "0". The loop below then adds decimals up to one digit past
-                    // bytSFNum, and the rounding takes that digit, so 20 ÷ 3 gives 6.6666667.
+                    // intSFNum, and the rounding takes that digit, so 20 ÷ 3 gives 6.6666667.
                     while (true)
                     {
                         intInt++;
@@ -467,7 +467,7 @@ namespace WFA_Calculator001
                         if (lngCalAppDig == 0) break;
                     }
                     //余りをとって 有効桁数＋１桁（四捨五入用）まで整数部に付加しながら除算
-                    for (; intInt <= bytSFNum;)
+                    for (; intInt <= intSFNum;)
                     {
                         lngMain %= lngSub;//余り算出
                         if (lngMain == 0) break;
@@ -489,9 +489,9 @@ namespace WFA_Calculator001
             intInt   = DigitNum(lngCalMain);
             intDP = DigitNum(lngDPMain);
             // Integer digits minus scale digits gives the number of places before the point, plus
-            // one. Reaching bytSFNum or more counts as overflow. The result is still rounded and
+            // one. Reaching intSFNum or more counts as overflow. The result is still rounded and
             // stored, but every later key is ignored until AC.
-            if (intInt - intDP >= bytSFNum)
+            if (intInt - intDP >= intSFNum)
             {
                 bytErrInfo = 1;
             }
@@ -499,19 +499,19 @@ namespace WFA_Calculator001
             intInt = DisplayDigitProc(lngCalMain, lngDPMain);
             lngMain = lngCalMain;
             lngSub = lngDPMain;
-            // Rounding drops one trailing digit per pass until at most bytSFNum significant digits
+            // Rounding drops one trailing digit per pass until at most intSFNum significant digits
             // remain. The scale only shrinks while it is still 10 or more. Once it reaches 1,
             // digits are cut from the integer part itself, so the value loses magnitude. The
             // overflow check above sets ERROR in that case.
-            for (; intInt > bytSFNum;)
+            for (; intInt > intSFNum;)
             {
                 if (lngSub >= 10)
                 {
                     // The 5 is added only on the pass that removes the last excess digit, so it
-                    // rounds at the first dropped digit. With 8 digits and bytSFNum 7,
+                    // rounds at the first dropped digit. With 8 digits and intSFNum 7,
                     // 12345675/10^7 becomes (12345675+5)/10 = 1234568 over 10^6. A negative value
                     // takes -5, so it rounds away from zero like its positive.
-                    if (intInt - 1 <= bytSFNum)
+                    if (intInt - 1 <= intSFNum)
                     {
                         lngMain += (lngMain < 0) ? -5 : 5;
                     }
