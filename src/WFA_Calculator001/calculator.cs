@@ -551,10 +551,10 @@ namespace WFA_Calculator001
         //
         //  有効桁数確認
         //
-        private int DisplayDigitProc(long integer, long fraction)
+        private int DisplayDigitProc(long integer, long scale)
         {
             int intInt = DigitNum(integer);
-            int intDot = DigitNum(fraction);
+            int intDot = DigitNum(scale);
             if (intInt < intDot)
             {
                 intInt = intDot;
