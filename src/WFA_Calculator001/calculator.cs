@@ -538,14 +538,12 @@ namespace WFA_Calculator001
         //
         private int DigitNum(long num)
         {
-            long lngCal;
             int intLen=0;
-            lngCal = num;
             do
             {
                 intLen++;
-                lngCal /= 10;
-            } while (lngCal != 0);
+                num /= 10;
+            } while (num != 0);
             return intLen;
         }
         //
